@@ -201,6 +201,21 @@ namespace 数字会议系统控制软件
 
         //储存接收到的数据
         public List<byte> buffer = new List<byte>(256);
+        //发送缓存
+        public byte[] BSendTemp = new byte[6];
+        //话筒开关及优先状态，下标0..199对应话筒1..200
+        public int[] miconoff = new int[200];
+        public int[] micpro = new int[200];
+        //发言及其它机台座位号
+        public int[] penflag = new int[12];
+        public int[] othflag = new int[12];
+        public int penbufflag = 0, penbufflag0 = 0, othbufflag = 0, othbufflag0 = 0;
+        public int setmicno = 0, setmicID = 0, setvideono = 0, agree = 0, matrix = 0;
+        //会议系统参数
+        public string[] teaentval = new string[12];
+        public string[] penentval = new string[12];
+        public string[] othentval = new string[12];
+        public string INIPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.ini");
 
         /// <summary>
         /// A single reader is shared by the tea, pen and oth sections.
