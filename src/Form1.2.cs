@@ -1007,9 +1007,8 @@ if (this.buttonX13.Checked == false)
                         // label18.Visible is the port-open flag that every send handler checks. It
                         // is set only after Open returns.
                         this.label18.Visible = true;
-                        // The 0xEB/0xA0/0x01 frame is sent only while openflag is false. This
-                        // handler sets openflag and never clears it, so reopening the port in the
-                        // same run skips the frame.
+                        // The 0xEB/0xA0/0x01 frame is sent only while openflag is false. The close
+                        // branch clears openflag, so each open tells the host the PC is online.
                         if (!openflag)
                         {
                             openflag = true;
@@ -1035,6 +1034,7 @@ if (this.buttonX13.Checked == false)
                 {
                     //端口开启状态，点击后关闭串口
                     this.buttonX18.Text = "打开串口";
+                    openflag = false;
                     // The 0xEB/0xA0/0x00 frame goes out while the port is still open.
                     // Form1_FormClosing sends the same frame.
                     BSendTemp[0] = 0xF9;
