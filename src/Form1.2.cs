@@ -843,13 +843,14 @@ if (this.buttonX13.Checked == false)
         }
         /// <summary>
         /// One-shot. Restoring the indexes can raise the SelectedIndexChanged handlers, which may
-        /// send an 0xA1 frame.
+        /// send an 0xA1 frame and overwrite agree and matrix, so both are read first.
         /// </summary>
         private void timer7_Tick(object sender, EventArgs e)
         {
             timer7.Enabled = false;
-            comboBoxEx3.SelectedIndex = agree;
-            comboBoxEx4.SelectedIndex = matrix;
+            int a = agree, m = matrix;
+            comboBoxEx3.SelectedIndex = a;
+            comboBoxEx4.SelectedIndex = m;
         }
         private void comboBoxEx1_SelectedIndexChanged(object sender, EventArgs e)
 
