@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 
 namespace 数字会议系统控制软件
@@ -18,10 +17,11 @@ namespace 数字会议系统控制软件
             foreach (string raw in File.ReadAllLines(path))
             {
                 string line = raw.Trim();
+                int eq = line.IndexOf('=');
                 if (line.StartsWith("[") && line.EndsWith("]"))
                     current = line.Substring(1, line.Length - 2).Trim();
-                else if (current == section && line.IndexOf('=') > 0 && line.Substring(0, line.IndexOf('=')).Trim() == key)
-                    return line.Substring(line.IndexOf('=') + 1).Trim();
+                else if (current == section && eq > 0 && line.Substring(0, eq).Trim() == key)
+                    return line.Substring(eq + 1).Trim();
             }
             return "";
         }

@@ -19,20 +19,21 @@ namespace 数字会议系统控制软件
         /// </summary>
         private void timer5_Tick(object sender, EventArgs e)
         {
-            if (serialPort1.IsOpen && serialPort1.BytesToRead > 0) ReceiveFrames();
+            ReceiveFrames();
         }
 
         /// <summary>
         /// Reads the bytes waiting into buffer and handles each whole F9 … E0 frame that starts
         /// it; bytes before a frame are dropped one at a time. The state set here is shown by the
-        /// one-shot timers and by timer11 and timer12.
+        /// one-shot timers and by timer11 and timer12. Nothing happens while the port is closed or
+        /// has no bytes waiting.
         /// </summary>
         private void ReceiveFrames()
         {
-            //储存接收到的数据
             if (!serialPort1.IsOpen || serialPort1.BytesToRead == 0) return;
             byte[] data = new byte[serialPort1.BytesToRead];
             serialPort1.Read(data, 0, data.Length);
+            //储存接收到的数据
             buffer.AddRange(data);
             while (buffer.Count >= 6)
             {

@@ -23,7 +23,6 @@ class Host:
     def __init__(self, master):
         self.master = master
         self.online = False
-        self.mics = {}        # mic number -> priority (0 or 1) of each mic that is on
         self.order = []       # open mics, in the order they opened
         self.priority = {}    # units whose key was pressed with priority
         self.numbering = None # next number while numbering is on
@@ -44,11 +43,9 @@ class Host:
             self.send(cmd, len(seats), 0, 0)
 
     def mic(self, n, on):
-        if on and n not in self.mics:
-            self.mics[n] = self.priority.get(n, 0)
+        if on and n not in self.order:
             self.order.append(n)
-        elif not on and n in self.mics:
-            del self.mics[n]
+        elif not on and n in self.order:
             self.order.remove(n)
         self.send(0xFC, 1 if on else 0, n, self.priority.get(n, 0))
         self.row(0xDA, self.order)
@@ -64,9 +61,7 @@ class Host:
             self.mic(b, a == 1)
         elif cmd == 0xFB and a == 0xD0:
             print(text, 'close every mic without priority', flush=True)
-            for n in [n for n in self.order if not self.mics[n]]:
-                del self.mics[n]
-                self.order.remove(n)
+            self.order = [n for n in self.order if self.priority.get(n, 0)]
             self.send(0xFB, 0xD0, 0, 0)
             self.row(0xDA, self.order)
         elif cmd == 0xEC:
