@@ -221,8 +221,8 @@ namespace 数字会议系统控制软件
             else if (textBoxX3.Text == "")
             {
                 GYnum = 0;
-                // On an empty box only '0' is refused, so a number cannot start with zero.
-                if (e.KeyChar == '0' && ((e.KeyChar != 8) && (e.KeyChar != 127)))
+                // On an empty box only '1'–'9' and deletion get through, so a number cannot start with zero.
+                if (!((e.KeyChar >= 0x31) && (e.KeyChar <= 0x39) || (e.KeyChar == 8) || (e.KeyChar == 127)))
                     e.Handled = true;
             }
             else if (bolNum(textBoxX3.Text))

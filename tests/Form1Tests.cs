@@ -181,6 +181,7 @@ public class Form1Tests
             Assert.False(refused("-F-", '\b'));
             Assert.True(refused("", '0'));
             Assert.False(refused("", '3'));
+            Assert.True(refused("", 'a'));
             Assert.False(refused("19", '9'));
             Assert.True(refused("19", 'a'));
             Assert.False(refused("20", '0'));
