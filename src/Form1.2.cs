@@ -55,7 +55,7 @@ namespace 数字会议系统控制软件
         {
             if (this.label18.Visible == true)
             {
-              if (this.textBoxX1.Text != "")
+              if (bolNum(this.textBoxX1.Text))
                 {
                   if (this.buttonX13.Checked == false)
                    {
@@ -148,7 +148,7 @@ namespace 数字会议系统控制软件
                         BSendTemp[0] = 0xF9;
                         BSendTemp[1] = 0xFC;
                         BSendTemp[2] = 0x01;
-                        // Same byte cast: numbers above 255 wrap.
+                        // The box holds 1 to 200 (textBoxX2_TextChanged), so the cast keeps it.
                         BSendTemp[3] = (byte)setmicID;
                         BSendTemp[4] = 0x00;
                         BSendTemp[5] = 0xE0;
@@ -353,9 +353,10 @@ namespace 数字会议系统控制软件
                         }
                         
                         Delay(150);
-                        // An empty box is filled before parsing so the check below finds "-F-" and
-                        // uses 255. Setting the text also raises textBoxX3_TextChanged.
-                        if (this.textBoxX3.Text == "")
+                        // An empty box, or one left holding part of "-F-", is filled before parsing
+                        // so the check below finds "-F-" and uses 255. Setting the text also raises
+                        // textBoxX3_TextChanged.
+                        if (!bolNum(this.textBoxX3.Text))
                         {
                             this.textBoxX3.Text = "-F-";
                         }
@@ -936,10 +937,13 @@ if (this.buttonX13.Checked == false)
         /// </summary>
         private void textBoxX2_TextChanged(object sender, EventArgs e)
         {
-            // Setting the text here re-enters this handler, which then parses "1", so both calls
-            // show the state of mic 1.
-            if (this.textBoxX2.Text == "") this.textBoxX2.Text = "1";
-            int micno = int.Parse(this.textBoxX2.Text);
+            // An empty box, or text that is not a mic number 1 to 200, is set to "1". Setting the
+            // text here re-enters this handler, which then parses "1", so both calls show the
+            // state of mic 1.
+            int micno;
+            if (!int.TryParse(this.textBoxX2.Text, out micno) || micno < 1 || micno > 200)
+                this.textBoxX2.Text = "1";
+            micno = int.Parse(this.textBoxX2.Text);
             if (miconoff[micno - 1] == 1)
             {
                 this.label4.Visible = true;
@@ -996,14 +1000,23 @@ if (this.buttonX13.Checked == false)
                     if (this.comboBoxEx2.Text != "")
                     {
                         //端口关闭状态，点击后打开串口
-                        this.buttonX18.Text = "关闭串口";
                         serialPort1.PortName = this.comboBoxEx2.Text;
                         // Fixed 9600 baud, 8 data bits, no parity, 1 stop bit.
                         serialPort1.BaudRate = 9600;
                         serialPort1.DataBits = Int32.Parse("8");
                         serialPort1.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), "None");
                         serialPort1.StopBits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), "1");
-                        serialPort1.Open();
+                        // A busy or missing port leaves the caption and the closed state as they were.
+                        try
+                        {
+                            serialPort1.Open();
+                        }
+                        catch
+                        {
+                            MessageBox.Show("          串口异常 !!!                 \n\r\n\r     请关闭软件重启主机", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        this.buttonX18.Text = "关闭串口";
                         this.comboBoxEx2.Enabled = false;
                         // label18.Visible is the port-open flag that every send handler checks. It
                         // is set only after Open returns.

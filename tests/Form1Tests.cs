@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 数字会议系统控制软件;
@@ -32,6 +33,23 @@ public class Form1Tests
         {
             w.Call("buttonX12_Click");
             Assert.Equal("", w.Host.Read());
+
+            // A port that is gone shows the warning and stays closed.
+            ComboBox ports = w.Get<ComboBox>("comboBoxEx2");
+            ports.SelectedIndex = ports.Items.Add("/dev/ttyGone");
+            string warning = null;
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != w.Form);
+                    if (box != null) { warning = box.Text; box.Close(); }
+                };
+                w.Call("buttonX18_Click");
+            }
+            Assert.Equal("警告", warning);
+            Assert.Equal("打开串口", w.Get<Button>("buttonX18").Text);
+            Assert.False(w.Get<Label>("label18").Visible);
 
             w.Open();
             Assert.Equal("F9 EB A0 01 00 E0", w.Host.Read());
@@ -86,6 +104,9 @@ public class Form1Tests
             w.Call("buttonX12_Click");
             Assert.Equal("F9 FB D0 00 00 E0", w.Host.Read());
 
+            w.Get<TextBox>("textBoxX1").Text = "a";
+            w.Call("buttonX13_Click");
+            Assert.Equal("", w.Host.Read());
             w.Get<TextBox>("textBoxX1").Text = "7";
             w.Call("buttonX13_Click");
             Assert.Equal("F9 EC 01 07 00 E0", w.Host.Read());
@@ -99,6 +120,8 @@ public class Form1Tests
             w.Call("buttonX16_Click");
             w.Call("buttonX17_Click");
             Assert.Equal("F9 FC 01 05 00 E0 F9 FC 00 05 00 E0", w.Host.Read());
+            w.Get<TextBox>("textBoxX2").Text = "201";
+            Assert.Equal("1", w.Get<TextBox>("textBoxX2").Text);
         }
     }
 
@@ -121,8 +144,10 @@ public class Form1Tests
             w.Call("buttonX20_Click");
             Assert.Equal("F9 DC 00 00 00 E0", w.Host.Read());
             Assert.Equal("-F-", w.Get<TextBox>("textBoxX3").Text);
+            w.Get<TextBox>("textBoxX3").Text = "-F";
             w.Call("buttonX19_Click");
             Assert.EndsWith("F9 DC 01 FF 05 E0", w.Host.Read());
+            Assert.Equal("-F-", w.Get<TextBox>("textBoxX3").Text);
         }
     }
 
