@@ -62,15 +62,10 @@ namespace 数字会议系统控制软件
                        this.buttonX13.Checked = true;
                        this.buttonX14.Checked = false;
                    //在线话筒 + 
-                   int aa;
-                   byte bb;
-                   aa = System.Convert.ToInt32(this.textBoxX1.Text);
-                   bb = (byte)aa;
-
                    BSendTemp[0] = 0xF9;
                    BSendTemp[1] = 0xEC;
                    BSendTemp[2] = 0x01;
-                   BSendTemp[3] = bb;
+                   BSendTemp[3] = (byte)System.Convert.ToInt32(this.textBoxX1.Text);
                    BSendTemp[4] = 0x00;
                    BSendTemp[5] = 0xE0;
                         try
@@ -104,15 +99,10 @@ namespace 数字会议系统控制软件
                        this.buttonX13.Checked = false;
                        //离线话筒 -
 
-                    int aa;
-                       byte bb;
-                       aa = System.Convert.ToInt32(this.textBoxX1.Text);
-                       bb = (byte)aa;
-
                    BSendTemp[0] = 0xF9;
                    BSendTemp[1] = 0xEC;
                    BSendTemp[2] = 0x00;
-                   BSendTemp[3] = bb;
+                   BSendTemp[3] = (byte)System.Convert.ToInt32(this.textBoxX1.Text);
                    BSendTemp[4] = 0x00;
                    BSendTemp[5] = 0xE0;
                         try
@@ -1003,9 +993,9 @@ if (this.buttonX13.Checked == false)
                         serialPort1.PortName = this.comboBoxEx2.Text;
                         // Fixed 9600 baud, 8 data bits, no parity, 1 stop bit.
                         serialPort1.BaudRate = 9600;
-                        serialPort1.DataBits = Int32.Parse("8");
-                        serialPort1.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), "None");
-                        serialPort1.StopBits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), "1");
+                        serialPort1.DataBits = 8;
+                        serialPort1.Parity = System.IO.Ports.Parity.None;
+                        serialPort1.StopBits = System.IO.Ports.StopBits.One;
                         // A busy or missing port leaves the caption and the closed state as they were.
                         try
                         {

@@ -251,9 +251,8 @@ namespace 数字会议系统控制软件
                 catch
                 { }
             }
-            // -1 is SerialPort.InfiniteTimeout: a Read call blocks until data arrives and never
-            // throws TimeoutException.
-            serialPort1.ReadTimeout = -1;
+            // A Read call blocks until data arrives and never throws TimeoutException.
+            serialPort1.ReadTimeout = SerialPort.InfiniteTimeout;
             // Asserts the Request To Send line while the port is open.
             serialPort1.RtsEnable = true;
             // The handler is attached once, here. Attaching it again would run it twice per
