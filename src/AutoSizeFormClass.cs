@@ -23,7 +23,7 @@ namespace 数字会议系统控制软件
         /// <summary>
         /// 记录窗体和其中每个控件（含嵌套控件）的初始位置、大小和字体大小
         /// </summary>
-        public void controllInitializeSize(Control mForm)
+        public void controlInitializeSize(Control mForm)
         {
             oldSize = mForm.ClientSize;
             AddControl(mForm);

@@ -199,31 +199,31 @@ namespace 数字会议系统控制软件
         private void textBoxX3_KeyPress(object sender, KeyPressEventArgs e)
         {
             //首先判断是否是整数
-            int GYnum;
+            int micID;
             // "-F-" and its partial forms stand for no mic ID. Only deletion keys get through, so
             // a number can be typed only after the box is emptied.
             if (textBoxX3.Text == "-F-" || textBoxX3.Text == "-F" || textBoxX3.Text == "-")
             {
-                GYnum = 255;
+                micID = 255;
                 if ((e.KeyChar != 8) && (e.KeyChar != 127))
                     e.Handled = true;
             }
             else if (textBoxX3.Text == "")
             {
-                GYnum = 0;
+                micID = 0;
                 // On an empty box only '1'–'9' and deletion get through, so a number cannot start with zero.
                 if (!((e.KeyChar >= 0x31) && (e.KeyChar <= 0x39) || (e.KeyChar == 8) || (e.KeyChar == 127)))
                     e.Handled = true;
             }
             else if (bolNum(textBoxX3.Text))
             {
-                GYnum = int.Parse(textBoxX3.Text);
-                if (GYnum == 20)
+                micID = int.Parse(textBoxX3.Text);
+                if (micID == 20)
                 {
                     if (e.KeyChar != 0x30 && ((e.KeyChar != 8) && (e.KeyChar != 127)))
                         e.Handled = true;
                 }
-                else if (GYnum > 20)
+                else if (micID > 20)
                 {
                     if ((e.KeyChar != 8) && (e.KeyChar != 127))
                         e.Handled = true;

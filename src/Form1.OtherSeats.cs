@@ -6,7 +6,7 @@ using Microsoft.Win32;
 namespace 数字会议系统控制软件
 {
     /// <summary>  
-    /// 窗体The form.  
+    /// 窗体  
     /// </summary>  
     public partial class Form1 : Form
     {

@@ -220,7 +220,7 @@ namespace 数字会议系统控制软件
         /// <summary>
         /// A single reader is shared by the tea, pen and oth sections.
         /// </summary>
-        FilesINI teaent = new FilesINI();
+        FilesINI ini = new FilesINI();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -270,49 +270,49 @@ namespace 数字会议系统控制软件
         {
             #region 设置窗体的启动大小
             // Runs before Width, Height, Left and Top are changed further down.
-            asc.controllInitializeSize(this);
+            asc.controlInitializeSize(this);
             #endregion
 
             #region 初始化参数过程，读取会议系统参数
             //调教机
-            teaentval[0] = teaent.ReadValue("tea", "tea0", INIPath);
-            teaentval[1] = teaent.ReadValue("tea", "tea1", INIPath);
-            teaentval[2] = teaent.ReadValue("tea", "tea2", INIPath);
-            teaentval[3] = teaent.ReadValue("tea", "tea3", INIPath);
-            teaentval[4] = teaent.ReadValue("tea", "tea4", INIPath);
-            teaentval[5] = teaent.ReadValue("tea", "tea5", INIPath);
-            teaentval[6] = teaent.ReadValue("tea", "tea6", INIPath);
-            teaentval[7] = teaent.ReadValue("tea", "tea7", INIPath);
-            teaentval[8] = teaent.ReadValue("tea", "tea8", INIPath);
-            teaentval[9] = teaent.ReadValue("tea", "tea9", INIPath);
-            teaentval[10] = teaent.ReadValue("tea", "tea10", INIPath);
-            teaentval[11] = teaent.ReadValue("tea", "tea11", INIPath);
+            teaentval[0] = ini.ReadValue("tea", "tea0", INIPath);
+            teaentval[1] = ini.ReadValue("tea", "tea1", INIPath);
+            teaentval[2] = ini.ReadValue("tea", "tea2", INIPath);
+            teaentval[3] = ini.ReadValue("tea", "tea3", INIPath);
+            teaentval[4] = ini.ReadValue("tea", "tea4", INIPath);
+            teaentval[5] = ini.ReadValue("tea", "tea5", INIPath);
+            teaentval[6] = ini.ReadValue("tea", "tea6", INIPath);
+            teaentval[7] = ini.ReadValue("tea", "tea7", INIPath);
+            teaentval[8] = ini.ReadValue("tea", "tea8", INIPath);
+            teaentval[9] = ini.ReadValue("tea", "tea9", INIPath);
+            teaentval[10] = ini.ReadValue("tea", "tea10", INIPath);
+            teaentval[11] = ini.ReadValue("tea", "tea11", INIPath);
             //发言机
-            penentval[0] = teaent.ReadValue("pen", "pen0", INIPath);
-            penentval[1] = teaent.ReadValue("pen", "pen1", INIPath);
-            penentval[2] = teaent.ReadValue("pen", "pen2", INIPath);
-            penentval[3] = teaent.ReadValue("pen", "pen3", INIPath);
-            penentval[4] = teaent.ReadValue("pen", "pen4", INIPath);
-            penentval[5] = teaent.ReadValue("pen", "pen5", INIPath);
-            penentval[6] = teaent.ReadValue("pen", "pen6", INIPath);
-            penentval[7] = teaent.ReadValue("pen", "pen7", INIPath);
-            penentval[8] = teaent.ReadValue("pen", "pen8", INIPath);
-            penentval[9] = teaent.ReadValue("pen", "pen9", INIPath);
-            penentval[10] = teaent.ReadValue("pen", "pen10", INIPath);
-            penentval[11] = teaent.ReadValue("pen", "pen11", INIPath);
+            penentval[0] = ini.ReadValue("pen", "pen0", INIPath);
+            penentval[1] = ini.ReadValue("pen", "pen1", INIPath);
+            penentval[2] = ini.ReadValue("pen", "pen2", INIPath);
+            penentval[3] = ini.ReadValue("pen", "pen3", INIPath);
+            penentval[4] = ini.ReadValue("pen", "pen4", INIPath);
+            penentval[5] = ini.ReadValue("pen", "pen5", INIPath);
+            penentval[6] = ini.ReadValue("pen", "pen6", INIPath);
+            penentval[7] = ini.ReadValue("pen", "pen7", INIPath);
+            penentval[8] = ini.ReadValue("pen", "pen8", INIPath);
+            penentval[9] = ini.ReadValue("pen", "pen9", INIPath);
+            penentval[10] = ini.ReadValue("pen", "pen10", INIPath);
+            penentval[11] = ini.ReadValue("pen", "pen11", INIPath);
             //其它机台
-            othentval[0] = teaent.ReadValue("oth", "oth0", INIPath);
-            othentval[1] = teaent.ReadValue("oth", "oth1", INIPath);
-            othentval[2] = teaent.ReadValue("oth", "oth2", INIPath);
-            othentval[3] = teaent.ReadValue("oth", "oth3", INIPath);
-            othentval[4] = teaent.ReadValue("oth", "oth4", INIPath);
-            othentval[5] = teaent.ReadValue("oth", "oth5", INIPath);
-            othentval[6] = teaent.ReadValue("oth", "oth6", INIPath);
-            othentval[7] = teaent.ReadValue("oth", "oth7", INIPath);
-            othentval[8] = teaent.ReadValue("oth", "oth8", INIPath);
-            othentval[9] = teaent.ReadValue("oth", "oth9", INIPath);
-            othentval[10] = teaent.ReadValue("oth", "oth10", INIPath);
-            othentval[11] = teaent.ReadValue("oth", "oth11", INIPath);
+            othentval[0] = ini.ReadValue("oth", "oth0", INIPath);
+            othentval[1] = ini.ReadValue("oth", "oth1", INIPath);
+            othentval[2] = ini.ReadValue("oth", "oth2", INIPath);
+            othentval[3] = ini.ReadValue("oth", "oth3", INIPath);
+            othentval[4] = ini.ReadValue("oth", "oth4", INIPath);
+            othentval[5] = ini.ReadValue("oth", "oth5", INIPath);
+            othentval[6] = ini.ReadValue("oth", "oth6", INIPath);
+            othentval[7] = ini.ReadValue("oth", "oth7", INIPath);
+            othentval[8] = ini.ReadValue("oth", "oth8", INIPath);
+            othentval[9] = ini.ReadValue("oth", "oth9", INIPath);
+            othentval[10] = ini.ReadValue("oth", "oth10", INIPath);
+            othentval[11] = ini.ReadValue("oth", "oth11", INIPath);
             #endregion
 
             // Window size and position are scaled from a 1366x768 layout. Multiplying before
